@@ -11,8 +11,8 @@ namespace WpfApplication1
         /// <summary>
         /// Each instance can have only one visual parent, so two separate instances fill two cells.
         /// </summary>
-        UserControl1 uk1 = new UserControl1();
-        UserControl1 uk2 = new UserControl1();
+        UserControl1 userControl12 = new UserControl1();
+        UserControl1 userControl13 = new UserControl1();
         public MainWindow()
         {
             InitializeComponent();
@@ -20,8 +20,8 @@ namespace WpfApplication1
 
         private void Window_Loaded(object sender, RoutedEventArgs e)
         {
-            grid1.Children.Add(uk1);
-            grid2.Children.Add(uk2);
+            grid1.Children.Add(userControl12);
+            grid2.Children.Add(userControl13);
             System.Windows.Forms.Integration.WindowsFormsHost host = new System.Windows.Forms.Integration.WindowsFormsHost();
             WindowsFormsControlLibrary1.UserControl1 userControl = new WindowsFormsControlLibrary1.UserControl1();
             // The Forms control only appears inside WPF through this host; adding it to the grid
